@@ -1,0 +1,12 @@
+using UnityEngine;
+
+public enum CharacterTypes
+{
+	Ranged,
+	Melee,
+	Cavalry,
+	Heavy,
+	Healer,
+	Special,
+	Epic
+}

@@ -1,0 +1,133 @@
+using System.Collections;
+using System.Collections.Generic;
+using UnityEngine;
+
+
+public class GiftManager : MonoBehaviour
+{
+    public static GiftManager Instance;
+    void Awake()
+    {
+        if (Instance == null)
+        {
+            Instance = this;
+            DontDestroyOnLoad(gameObject);
+        }
+        else
+        {
+            Destroy(gameObject);
+        }
+    }
+
+    public void PaySuccess(string index)
+	{
+		switch (index)
+		{
+		case "1":
+			StartCoroutine(AddCoin(60));
+			break;
+		case "2":
+			StartCoroutine(AddCoin(150));
+			break;
+		case "3":
+			StartCoroutine(AddCoin(280));
+			break;
+		case "4":
+			StartCoroutine(AddCoin(800));
+			break;
+		case "5":
+			StartCoroutine(AddCoin(1800));
+			break;
+		case "6":
+			StartCoroutine(AddCoin(5500));
+			break;
+		case "7":
+			PlayerPrefs.SetInt("SandBox", 1);
+			PlayerPrefs.SetInt("VIP", PlayerPrefs.GetInt("VIP") + 1);
+			if (GSF_MainMenu.Instance != null)
+			{
+				GSF_MainMenu.Instance.sandBoxLock.SetActive(false);
+			}
+			break;
+		case "8":
+			PlayerPrefs.SetInt("UnLockAllSoldier", 1);
+			{
+				PlayerPrefs.SetInt("VIP", PlayerPrefs.GetInt("VIP") + 1);
+				ShowImageOnButtons[] array4 = FindObjectsOfType<ShowImageOnButtons>();
+				for (int k = 0; k < array4.Length; k++)
+				{
+					array4[k].ResetPrice();
+				}
+			}
+			break;
+		case "9":
+			PlayerPrefs.SetInt("AddSpawn", 1);
+			PlayerPrefs.SetInt("VIP", PlayerPrefs.GetInt("VIP") + 1);
+			if (NPCSpawner.Instance != null)
+			{
+				NPCSpawner.Instance.InitSpawn();
+				NPCSpawner.Instance.addbutton1.SetActive(false);
+			}
+			break;
+		case "10":
+			PlayerPrefs.SetInt("AddCoin", 1);
+			PlayerPrefs.SetInt("VIP", PlayerPrefs.GetInt("VIP") + 1);
+			if (NPCSpawner.Instance != null)
+			{
+				NPCSpawner.Instance.InitCoin();
+				NPCSpawner.Instance.addbutton2.SetActive(false);
+			}
+			break;
+		case "11":
+			PlayerPrefs.SetInt("VIP", 5);
+			if (GSF_MainMenu.Instance != null)
+			{
+				GSF_MainMenu.Instance.vipButton.SetActive(false);
+			}
+			if (NPCSpawner.Instance != null)
+			{
+				NPCSpawner.Instance.vipButton.SetActive(false);
+			}
+			if (GSF_PlayerSelection.Instance != null)
+			{
+				GSF_PlayerSelection.Instance.vipButton.SetActive(false);
+			}
+			PlayerPrefs.SetInt("SandBox", 1);
+			if (GSF_MainMenu.Instance != null)
+			{
+				GSF_MainMenu.Instance.sandBoxLock.SetActive(false);
+			}
+			PlayerPrefs.SetInt("UnLockAllSoldier", 1);
+			{
+				ShowImageOnButtons[] array5 = FindObjectsOfType<ShowImageOnButtons>();
+				for (int j = 0; j < array5.Length; j++)
+				{
+					array5[j].ResetPrice();
+				}
+			}
+			PlayerPrefs.SetInt("AddSpawn", 1);
+			if (NPCSpawner.Instance != null)
+			{
+				NPCSpawner.Instance.InitSpawn();
+				NPCSpawner.Instance.addbutton1.SetActive(false);
+			}
+			PlayerPrefs.SetInt("AddCoin", 1);
+			if (NPCSpawner.Instance != null)
+			{
+				NPCSpawner.Instance.InitCoin();
+				NPCSpawner.Instance.addbutton2.SetActive(false);
+			}
+			break;
+		}
+	}
+
+	private IEnumerator AddCoin(int AddCoin)
+	{
+		while (SaveData.Instance == null)
+		{
+			yield return null;
+		}
+		SaveData.Instance.Gems += AddCoin;
+		GSF_SaveLoad.SaveProgress();
+	}
+}
