@@ -1,0 +1,7 @@
+public enum DeadType
+{
+    RagDoll,
+    ChildThrowing,
+    DeadReplacement,
+    Particle
+}
