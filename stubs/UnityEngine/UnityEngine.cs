@@ -1,4 +1,4 @@
-// A stand-in for the Unity engine: only what the scripts in src/ use.
+// A stand-in for the Unity engine: what src/ uses.
 using System.Collections;
 using System.Collections.Generic;
 using System.Linq;
