@@ -24,22 +24,22 @@ public class GiftManager : MonoBehaviour
 		switch (index)
 		{
 		case "1":
-			StartCoroutine(AddCoin(60));
+			StartCoroutine(AddGems(60));
 			break;
 		case "2":
-			StartCoroutine(AddCoin(150));
+			StartCoroutine(AddGems(150));
 			break;
 		case "3":
-			StartCoroutine(AddCoin(280));
+			StartCoroutine(AddGems(280));
 			break;
 		case "4":
-			StartCoroutine(AddCoin(800));
+			StartCoroutine(AddGems(800));
 			break;
 		case "5":
-			StartCoroutine(AddCoin(1800));
+			StartCoroutine(AddGems(1800));
 			break;
 		case "6":
-			StartCoroutine(AddCoin(5500));
+			StartCoroutine(AddGems(5500));
 			break;
 		case "7":
 			PlayerPrefs.SetInt("SandBox", 1);
@@ -121,13 +121,13 @@ public class GiftManager : MonoBehaviour
 		}
 	}
 
-	private IEnumerator AddCoin(int AddCoin)
+	private IEnumerator AddGems(int gems)
 	{
 		while (SaveData.Instance == null)
 		{
 			yield return null;
 		}
-		SaveData.Instance.Gems += AddCoin;
+		SaveData.Instance.Gems += gems;
 		GSF_SaveLoad.SaveProgress();
 	}
 }
