@@ -53,10 +53,10 @@ public class GiftManager : MonoBehaviour
 			PlayerPrefs.SetInt("UnLockAllSoldier", 1);
 			{
 				PlayerPrefs.SetInt("VIP", PlayerPrefs.GetInt("VIP") + 1);
-				ShowImageOnButtons[] array4 = FindObjectsOfType<ShowImageOnButtons>();
-				for (int k = 0; k < array4.Length; k++)
+				ShowImageOnButtons[] buttons = FindObjectsOfType<ShowImageOnButtons>();
+				for (int i = 0; i < buttons.Length; i++)
 				{
-					array4[k].ResetPrice();
+					buttons[i].ResetPrice();
 				}
 			}
 			break;
@@ -99,10 +99,10 @@ public class GiftManager : MonoBehaviour
 			}
 			PlayerPrefs.SetInt("UnLockAllSoldier", 1);
 			{
-				ShowImageOnButtons[] array5 = FindObjectsOfType<ShowImageOnButtons>();
-				for (int j = 0; j < array5.Length; j++)
+				ShowImageOnButtons[] buttons = FindObjectsOfType<ShowImageOnButtons>();
+				for (int i = 0; i < buttons.Length; i++)
 				{
-					array5[j].ResetPrice();
+					buttons[i].ResetPrice();
 				}
 			}
 			PlayerPrefs.SetInt("AddSpawn", 1);
